@@ -1,4 +1,4 @@
-// Plays the engine: builds the scene, sends Start, then runs a frame a line of standard input: seconds, button held,
+// Plays the engine: builds the scene, sends Start, then runs a frame per input line: seconds, button held,
 // button pressed (-1 none, 0 left, 1 right, 2 middle), Mouse X, Mouse Y, pointer x, pointer y.
 using ControlFreak2;
 using UnityEngine;

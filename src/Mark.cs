@@ -11,8 +11,7 @@ public class Mark : MonoBehaviour
             Debug.LogError("Assign a Texture in the inspector.");
             return;
         }
-        // Fixed pixel rectangle, so the marker does not move or scale with screen resolution.
-        GUI.DrawTexture(new Rect(840, 700, 80, 80), aTexture);
+        GUI.DrawTexture(new Rect(Screen.width / 2 - 40, Screen.height / 2 - 40, 80, 80), aTexture);
     }
     public Texture aTexture;
 }

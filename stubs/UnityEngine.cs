@@ -78,6 +78,8 @@ public static class Mathf
 	public static float Sign(float f) => f >= 0 ? 1 : -1;
 }
 
+public static class Screen { public static int width = 800, height = 600; }
+
 public static class Time { public static float deltaTime; }
 
 public static class Debug { public static void LogError(object message) => Console.Error.WriteLine(message); }
