@@ -11,15 +11,13 @@ public class Zoom_in : MonoBehaviour
 
 	void Update ()
 	{
-		bool enable = true;
-
 		// The right button toggles the state, so one press starts zooming and the next returns to
 		// normal.
 		if (CF2Input.GetMouseButtonDown(1))
 		{
 			isZoomed = !isZoomed;
 		}
-		if (isZoomed == enable) 
+		if (isZoomed)
 		{
 			// Lerp by deltaTime times smooth eases the field of view toward the target each frame;
 			// values of smooth times deltaTime of 1 or more jump straight there.
