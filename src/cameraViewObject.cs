@@ -33,7 +33,7 @@ public class cameraViewObject : MonoBehaviour {
 				// Raising the drag to the power 1.5 makes fast drags spin disproportionately
 				// faster, keeping the sign for direction.
 				rotationVelocity.x += Mathf.Pow(Mathf.Abs(ControlFreak2.CF2Input.GetAxis("Mouse X")), 1.5f) * Mathf.Sign(ControlFreak2.CF2Input.GetAxis("Mouse X"));
-				rotationVelocity.y -= (ControlFreak2.CF2Input.GetAxis("Mouse Y")) * 0.04f;
+				rotationVelocity.y -= ControlFreak2.CF2Input.GetAxis("Mouse Y") * 0.04f;
 			}
 		}
 		
